@@ -14,10 +14,10 @@ namespace ChefCommPlus.Measures
 
 		public static Temperature InCelsius(int degrees)
 		{
-			// Stored as Fahrenheit, with 2 added before truncating division, so for non-negative
-			// input a fraction of .6 or more rounds up. For example, 1 °C gives 11/5 = 2, plus 32
+			// Stored as Fahrenheit, with 2 added before dividing and rounding down, so a
+			// fraction of .6 or more rounds up. For example, 1 °C gives 11/5 = 2, plus 32
 			// is 34 °F.
-			return new Temperature((degrees * 9 + 2) / 5 + 32);
+			return new Temperature((int)Math.Floor((degrees * 9 + 2) / 5.0) + 32);
 		}
 
 		public static Temperature InFahrenheit(int degrees)
@@ -28,8 +28,8 @@ namespace ChefCommPlus.Measures
 		public int DegreesCelsius
 		{
 			// Adding 4 before dividing by 9 rounds fractions of 5/9 or more up. For example, 34 °F
-			// gives 14/9 = 1 °C, and 212 °F gives 904/9 = 100 °C.
-			get { return ((_degreesFahrenheit - 32) * 5 + 4) / 9; }
+			// gives 14/9 = 1 °C, and 212 °F gives 904/9 = 100 °C. The division rounds down.
+			get { return (int)Math.Floor(((_degreesFahrenheit - 32) * 5 + 4) / 9.0); }
 		}
 
 		public int DegreesFahrenheit

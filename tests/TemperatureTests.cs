@@ -22,12 +22,15 @@ public class TemperatureTests
 	{
 		Assert.True(Temperature.InCelsius(100).Equals(Temperature.InFahrenheit(212)));
 		Assert.True(Temperature.InCelsius(0).LessThan(Temperature.InFahrenheit(33)));
+		Assert.True(Temperature.InCelsius(-40) == Temperature.InFahrenheit(-40));
 	}
 
 	[Theory]
 	[InlineData(1, 34)]
 	[InlineData(2, 36)]
 	[InlineData(3, 37)]
+	[InlineData(-40, -40)]
+	[InlineData(-1, 30)]
 	public void CelsiusToFahrenheitRoundsFromSixTenths(int celsius, int fahrenheit)
 	{
 		Assert.Equal(fahrenheit, Temperature.InCelsius(celsius).DegreesFahrenheit);
@@ -36,6 +39,9 @@ public class TemperatureTests
 	[Theory]
 	[InlineData(33, 1)]
 	[InlineData(36, 2)]
+	[InlineData(-40, -40)]
+	[InlineData(31, -1)]
+	[InlineData(30, -1)]
 	public void FahrenheitToCelsiusRoundsFromFiveNinths(int fahrenheit, int celsius)
 	{
 		Assert.Equal(celsius, Temperature.InFahrenheit(fahrenheit).DegreesCelsius);
