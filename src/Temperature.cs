@@ -39,7 +39,7 @@ namespace ChefCommPlus.Measures
 
 		public bool Equals(Temperature that)
 		{
-			return (this._degreesFahrenheit == that._degreesFahrenheit);
+			return ((object)that != null && this._degreesFahrenheit == that._degreesFahrenheit);
 		}
 
 		public bool LessThan(Temperature that)

@@ -23,6 +23,8 @@ public class TemperatureTests
 		Assert.True(Temperature.InCelsius(100).Equals(Temperature.InFahrenheit(212)));
 		Assert.True(Temperature.InCelsius(0).LessThan(Temperature.InFahrenheit(33)));
 		Assert.True(Temperature.InCelsius(-40) == Temperature.InFahrenheit(-40));
+		Assert.False(Temperature.InCelsius(0) == null);
+		Assert.True(Temperature.InCelsius(0) != null);
 	}
 
 	[Theory]
